@@ -1,0 +1,26 @@
+using System;
+using System.Web.Mvc;
+using System.Threading;
+using System.Globalization;
+
+namespace DateTimePickerTest.Filters
+{
+    public class CultureAwareActionAttribute : ActionFilterAttribute
+    {
+        public override void OnActionExecuting(ActionExecutingContext filterContext)
+        {
+            base.OnActionExecuting(filterContext);
+
+            // Only a non-empty culture value changes formatting; otherwise the thread keeps its
+            // current culture.
+            if (!String.IsNullOrEmpty(filterContext.HttpContext.Request["culture"]))
+            {
+                // Both cultures are set so parsing and the shown formats agree; an unknown name
+                // throws CultureNotFoundException.
+                Thread.CurrentThread.CurrentCulture = 
+                    Thread.CurrentThread.CurrentUICulture = 
+                    new CultureInfo(filterContext.HttpContext.Request["culture"]);
+            }
+        }
+    }
+}
