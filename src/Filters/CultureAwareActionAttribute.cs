@@ -5,12 +5,12 @@ using System.Globalization;
 
 namespace DateTimePickerTest.Filters
 {
-    public class CultureAwareActionAttribute : ActionFilterAttribute
+    public class CultureAwareActionAttribute : FilterAttribute, IAuthorizationFilter
     {
-        public override void OnActionExecuting(ActionExecutingContext filterContext)
+        // Runs as an authorization filter, before the action's parameters are bound, so posted
+        // dates are parsed in the requested culture.
+        public void OnAuthorization(AuthorizationContext filterContext)
         {
-            base.OnActionExecuting(filterContext);
-
             // Only a non-empty culture value changes formatting; otherwise the thread keeps its
             // current culture.
             if (!String.IsNullOrEmpty(filterContext.HttpContext.Request["culture"]))
