@@ -14,8 +14,7 @@ namespace DateTimePickerTest.Controllers
         public ActionResult Index()
         {
             // First() is safe here because GetDates always returns exactly one record.
-            DateTest singleDateTest = GetDates().First();
-            return View(singleDateTest);
+            return View(GetDates().First());
         }
 
         public ActionResult Grid()
@@ -27,9 +26,7 @@ namespace DateTimePickerTest.Controllers
         [CultureAwareAction]
         public ActionResult GridSelect()
         {
-            var dates = GetDates();
-
-            return View(new GridModel(dates));
+            return View(new GridModel(GetDates()));
         }
 
         [GridAction]
@@ -59,14 +56,13 @@ namespace DateTimePickerTest.Controllers
         /// </summary>
         IEnumerable<DateTest> GetDates()
         {
-            var dates = new[]{
+            return new[]{
                                  new DateTest{Id = 1,
                                  Date = DateTime.Today,
                                  Time = DateTime.Now,
                                  MyDateTime = DateTime.Now.AddDays(1)
                                  },
                              };
-            return dates;
         }
 
         [HttpPost]
